@@ -53,6 +53,12 @@ internal class Program
         // Nothing may be added to builder.Services after this call.
         var app = builder.Build();
 
+        // Creates the tables from the model once, when the database has none yet.
+        using (var scope = app.Services.CreateScope())
+        {
+            scope.ServiceProvider.GetRequiredService<AlrelixDBContext>().Database.EnsureCreated();
+        }
+
         // Configure the HTTP request pipeline.
         if (app.Environment.IsDevelopment())
         {

@@ -1,0 +1,7 @@
+namespace alrelix.DTOs
+{
+    public class InstructorDTO
+    {
+        public string Name { get; set; } = string.Empty;
+    }
+}

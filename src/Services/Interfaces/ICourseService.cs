@@ -1,0 +1,15 @@
+namespace alrelix.Services.Interfaces
+{
+    #region
+
+    using alrelix.DomainModels;
+
+    #endregion
+
+    public interface ICourseService
+    {
+        List<Course> GetCourses();
+        Course GetCouseByID(Guid id);
+        void AddCourse(DTOs.CourseDTO coursedto);
+    }
+}

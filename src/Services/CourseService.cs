@@ -62,6 +62,11 @@ namespace alrelix.Services
             _uow.Complete();
         }
 
+        public List<Course> GetCoursesBySubjectName(string subjectName)
+        {
+            return _uow.CourseRepository.GetCoursesBySubjectName(subjectName);
+        }
+
         /// <summary>
         /// Length in minutes, e.g. 09:00 to 10:30 gives 90. TimeOnly subtraction wraps past
         /// midnight, so 23:00 to 01:00 gives 120.

@@ -46,9 +46,10 @@ namespace alrelix.Services
 
         public void AddStudent(Student student)
         {
-            // Only stages the student; it is written when some later call runs Complete on the
-            // shared context.
             _uow.StudentRepository.AddStudent(student);
+            // Saves the new student immediately, together with any other pending changes on the
+            // shared context.
+            _uow.Complete();
         }
 
         #endregion

@@ -46,9 +46,10 @@ namespace alrelix.Services
 
         public void AddSubject(Subject subject)
         {
-            // Only stages the subject; it is written when some later call runs Complete on the
-            // shared context.
             _uow.SubjectRepository.AddSubject(subject);
+            // Saves the new subject immediately, together with any other pending changes on the
+            // shared context.
+            _uow.Complete();
         }
 
         #endregion

@@ -11,5 +11,6 @@ namespace alrelix.Services.Interfaces
         List<Course> GetCourses();
         Course GetCouseByID(Guid id);
         void AddCourse(DTOs.CourseDTO coursedto);
+        List<Course> GetCoursesBySubjectName(string subjectName);
     }
 }

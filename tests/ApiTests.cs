@@ -35,7 +35,6 @@ namespace alrelix.Tests
             Assert.Contains("/api/Course/subject/{subjectName}", await response.Content.ReadAsStringAsync());
         }
 
-
         [Theory]
         [InlineData("Student")]
         [InlineData("Instructor")]
@@ -59,11 +58,8 @@ namespace alrelix.Tests
         public async Task AddsListsAndFindsCoursesByID()
         {
             var subjectId = await AddSubject(Guid.NewGuid().ToString());
-            foreach (var startTime in new[] { "09:00", "11:00" })
-            {
-                var course = new { startTime, endTime = "10:30", subjectId };
-                (await _client.PostAsJsonAsync("/api/Course", course)).EnsureSuccessStatusCode();
-            }
+            await AddCourse(subjectId);
+            await AddCourse(subjectId);
 
             var added = (await _client.GetFromJsonAsync<JsonElement[]>("/api/Course"))!
                 .Where(course => course.GetProperty("subjectId").GetString() == subjectId).ToList();
@@ -76,11 +72,8 @@ namespace alrelix.Tests
         public async Task GetsCoursesBySubjectName()
         {
             var name = Guid.NewGuid().ToString();
-            foreach (var subjectId in new[] { await AddSubject(name), await AddSubject(Guid.NewGuid().ToString()) })
-            {
-                var course = new { startTime = "09:00", endTime = "10:30", subjectId };
-                (await _client.PostAsJsonAsync("/api/Course", course)).EnsureSuccessStatusCode();
-            }
+            await AddCourse(await AddSubject(name));
+            await AddCourse(await AddSubject(Guid.NewGuid().ToString()));
 
             var courses = await _client.GetFromJsonAsync<JsonElement[]>($"/api/Course/subject/{name}");
 
@@ -96,6 +89,12 @@ namespace alrelix.Tests
             (await _client.PostAsJsonAsync("/api/Subject", new { name })).EnsureSuccessStatusCode();
             var subjects = await _client.GetFromJsonAsync<JsonElement[]>("/api/Subject");
             return subjects!.Single(subject => subject.GetProperty("name").GetString() == name).GetProperty("id").GetString()!;
+        }
+
+        private static async Task AddCourse(string subjectId)
+        {
+            var course = new { startTime = "09:00", endTime = "10:30", subjectId };
+            (await _client.PostAsJsonAsync("/api/Course", course)).EnsureSuccessStatusCode();
         }
 
         private static async Task AssertFoundByID(string controller, JsonElement item)

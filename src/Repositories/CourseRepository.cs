@@ -54,9 +54,8 @@ namespace alrelix.Repositories
         {
             // Include loads Subject along with each course; the comparison runs in the database,
             // so its case rules decide matching.
-            List<Course> courses = _alrelixDBContext.Courses.Include(c => c.Subject)
+            return _alrelixDBContext.Courses.Include(c => c.Subject)
                 .Where(course => course.Subject!.name == subjectName).ToList();
-            return courses;
         }
 
         #endregion
